@@ -57,6 +57,17 @@ namespace Solvaria.OpenSource.TicketWatcher
         }
         void ValidateCondition()
         {
+            Uri pageUri;
+
+            if(!Uri.TryCreate(watchingPageUrlTextEdit.Text.Trim(), UriKind.Absolute, out pageUri))
+            {
+                throw new ValidationException("Page Url must be an absolute URL, such as http://example.com/tickets.");
+            }
+
+            if(string.IsNullOrEmpty(keywordsTextEdit.Text))
+            {
+                throw new ValidationException("Keywords must not be empty.");
+            }
         }
 
         void StatusLog(string statusMessage)
