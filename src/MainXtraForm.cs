@@ -89,7 +89,7 @@ namespace Solvaria.OpenSource.TicketWatcher
             // Five beeps half a second apart block the UI thread for about 2.5 seconds.
             for (int i = 0; i < 5; i++)
             {
-                System.Media.SystemSounds.Beep.Play();
+                Console.Beep();
                 System.Threading.Thread.Sleep(500);
             }
         }
