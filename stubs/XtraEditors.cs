@@ -79,6 +79,14 @@ namespace DevExpress.XtraEditors
         public SpinEdit() { Properties = new RepositoryItemSpinEdit(this); }
         public RepositoryItemSpinEdit Properties { get; }
         public object EditValue { get { return Value; } set { Value = Convert.ToDecimal(value); } }
+
+        // Mono's NumericUpDown keeps a "changing text" flag when it rewrites its text unchanged, and then
+        // takes the next typed value for its own rewrite and drops it: every typed text counts here.
+        protected override void OnTextBoxTextChanged(object source, EventArgs e)
+        {
+            UserEdit = true;
+            base.OnTextBoxTextChanged(source, e);
+        }
     }
 
     public class ComboBoxEdit : ComboBox
