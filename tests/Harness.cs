@@ -7,7 +7,6 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
 using System.Threading;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using Solvaria.OpenSource.TicketWatcher;
 using Xunit;
@@ -100,17 +99,25 @@ sealed class Page : IDisposable
     {
         _listener.Prefixes.Add(Url);
         _listener.Start();
-        Task.Run(() =>
+        // A thread of its own, so that the thread pool stays free for the program's asynchronous work.
+        new Thread(() =>
         {
-            while(_listener.IsListening)
+            try
             {
-                var context = _listener.GetContext();
-                byte[] body = Encoding.UTF8.GetBytes(content);
-                context.Response.ContentType = "text/html; charset=utf-8";
-                context.Response.OutputStream.Write(body, 0, body.Length);
-                context.Response.Close();
+                while(_listener.IsListening)
+                {
+                    var context = _listener.GetContext();
+                    byte[] body = Encoding.UTF8.GetBytes(content);
+                    context.Response.ContentType = "text/html; charset=utf-8";
+                    context.Response.OutputStream.Write(body, 0, body.Length);
+                    context.Response.Close();
+                }
             }
-        });
+            catch(HttpListenerException)
+            {
+                // Closed by Dispose.
+            }
+        }) { IsBackground = true }.Start();
     }
 
     public void Dispose() { _listener.Close(); }
