@@ -35,6 +35,11 @@ static class Harness
         return form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
     }
 
+    public static void SetField(this Form form, string name, object value)
+    {
+        form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, value);
+    }
+
     public static void Call(this Form form, string handler, EventArgs e)
     {
         form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, e });

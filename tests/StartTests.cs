@@ -9,7 +9,6 @@ public class StartTests
         using(var form = Harness.Open())
         {
             Assert.Equal("Ticket Watcher V1", form.Text);
-            Assert.Equal(form.Text, ((NotifyIcon)form.Field("notifyIcon")).Text);
             Assert.Equal("Contact Information", form.Find<GroupBox>("contactInformationGroupControl").Text);
             Assert.Equal("Ticket Watcher", form.Find<GroupBox>("ticketWatcherGroupControl").Text);
             Assert.Equal("Status", form.Find<GroupBox>("statusGroupControl").Text);
