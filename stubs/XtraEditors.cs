@@ -80,8 +80,8 @@ namespace DevExpress.XtraEditors
         public RepositoryItemSpinEdit Properties { get; }
         public object EditValue { get { return Value; } set { Value = Convert.ToDecimal(value); } }
 
-        // Mono's NumericUpDown keeps a "changing text" flag when it rewrites its text unchanged, and then
-        // takes the next typed value for its own rewrite and drops it: every typed text counts here.
+        // Mono's NumericUpDown leaves its "changing text" flag set when it rewrites its text unchanged, then
+        // takes the next typed text for its own rewrite and Value ignores it: every text change counts here.
         protected override void OnTextBoxTextChanged(object source, EventArgs e)
         {
             UserEdit = true;
@@ -127,7 +127,6 @@ namespace DevExpress.XtraEditors.Repository
     // An editor's Properties: the designer brackets their settings with BeginInit and EndInit.
     public class RepositoryItem : ISupportInitialize
     {
-        public bool ReadOnly { get; set; }
         public void BeginInit() { }
         public virtual void EndInit() { }
     }
@@ -180,6 +179,7 @@ namespace DevExpress.XtraEditors.Repository
         readonly PictureEdit _editor;
         public RepositoryItemPictureEdit(PictureEdit editor) { _editor = editor; }
         public Image InitialImage { get { return _editor.InitialImage; } set { _editor.InitialImage = value; } }
+        public bool ReadOnly { get; set; }
         public bool ShowMenu { get; set; }
     }
 
