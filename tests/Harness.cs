@@ -63,7 +63,8 @@ static class Harness
         return until();
     }
 
-    // Runs an action that opens a modal box, answers the box from a timer and returns the box.
+    // Runs an action that opens a modal box, answers the box from a timer and returns it, with the
+    // text of its focused (default) button in Tag.
     public static Form Answer(DialogResult answer, Action open)
     {
         Form box = null;

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Net.Mail;
 using System.Windows.Forms;
 using Xunit;
@@ -20,7 +21,7 @@ public class WindowTests
             form.Find<Button>("watchSimpleButton").PerformClick();
             Assert.True(((SmtpClient)form.Field("_smtpClient")).EnableSsl);
             Assert.Equal(465, ((SmtpClient)form.Field("_smtpClient")).Port);
-            Assert.True(Harness.Pump(() => form.Find<ListBox>("statusListBox").Items[0].Equals("Page content doesn't contain keyword.")));
+            Assert.True(Harness.Pump(() => form.Status().Last() == "Page content doesn't contain keyword."));
 
             ssl.Checked = false;
             Assert.Equal(25, port.Value);
