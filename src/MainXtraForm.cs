@@ -22,7 +22,7 @@ namespace Solvaria.OpenSource.TicketWatcher
         public MainXtraForm()
         {
             InitializeComponent();
-            this.Text = notifyIcon.Text = string.Format("{0} V{1}", Application.ProductName, Application.ProductVersion.TrimEnd(".0".ToCharArray()));
+            this.Text = notifyIcon.Text = string.Format("{0} V{1}", Application.ProductName, System.Text.RegularExpressions.Regex.Replace(Application.ProductVersion, @"(\.0)+$", ""));
             InitializeTimer();
         }
 
@@ -39,11 +39,13 @@ namespace Solvaria.OpenSource.TicketWatcher
         }
 
         /// <summary>
-        /// Builds fresh web and SMTP clients on every cycle so edits to server, port, credentials
-        /// or SSL take effect on the next check.
+        /// Builds fresh web and SMTP clients on every cycle, disposing the previous ones, so edits
+        /// to server, port, credentials or SSL take effect on the next check.
         /// </summary>
         void InitializeClient()
         {
+            _webClient?.Dispose();
+            _smtpClient?.Dispose();
             _webClient = new WebClient();
             _webClient.DownloadStringCompleted += new DownloadStringCompletedEventHandler(webClient_DownloadStringCompleted);
 
