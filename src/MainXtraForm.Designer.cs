@@ -12,14 +12,14 @@ namespace Solvaria.OpenSource.TicketWatcher
         private DevExpress.XtraEditors.GroupControl contactInformationGroupControl;
         private DevExpress.XtraEditors.GroupControl ticketWatcherGroupControl;
         private DevExpress.XtraEditors.LabelControl senderSmtpLabel;
-        private DevExpress.XtraEditors.LabelControl smtpPortLable;
+        private DevExpress.XtraEditors.LabelControl smtpPortLabel;
         private DevExpress.XtraEditors.TextEdit smtpTextEdit;
         private DevExpress.XtraEditors.SpinEdit portSpinEdit;
         private DevExpress.XtraEditors.CheckEdit sslCheckEdit;
         private DevExpress.XtraEditors.TextEdit receiversTextEdit;
         private DevExpress.XtraEditors.LabelControl receiversLabel;
         private DevExpress.XtraEditors.TextEdit senderTextEdit;
-        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private DevExpress.XtraEditors.LabelControl senderEmailLabel;
         private DevExpress.XtraEditors.TextEdit subjectTextEdit;
         private DevExpress.XtraEditors.LabelControl subjectLabel;
         private DevExpress.XtraEditors.LabelControl keywordsLabel;
@@ -34,7 +34,7 @@ namespace Solvaria.OpenSource.TicketWatcher
         private DevExpress.XtraEditors.LabelControl watchIntervalLabel;
         private DevExpress.XtraEditors.ListBoxControl statusListBox;
         private DevExpress.XtraEditors.TextEdit passwordTextEdit;
-        private DevExpress.XtraEditors.LabelControl labelControl2;
+        private DevExpress.XtraEditors.LabelControl passwordLabel;
         private DevExpress.XtraEditors.LabelControl bodyLabel;
         private DevExpress.XtraEditors.ComboBoxEdit bodyComboBoxEdit;
 
@@ -75,16 +75,16 @@ namespace Solvaria.OpenSource.TicketWatcher
             this.bodyLabel = new DevExpress.XtraEditors.LabelControl();
             this.bodyComboBoxEdit = new DevExpress.XtraEditors.ComboBoxEdit();
             this.passwordTextEdit = new DevExpress.XtraEditors.TextEdit();
-            this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
+            this.passwordLabel = new DevExpress.XtraEditors.LabelControl();
             this.subjectTextEdit = new DevExpress.XtraEditors.TextEdit();
             this.subjectLabel = new DevExpress.XtraEditors.LabelControl();
             this.senderTextEdit = new DevExpress.XtraEditors.TextEdit();
-            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.senderEmailLabel = new DevExpress.XtraEditors.LabelControl();
             this.receiversTextEdit = new DevExpress.XtraEditors.TextEdit();
             this.receiversLabel = new DevExpress.XtraEditors.LabelControl();
             this.sslCheckEdit = new DevExpress.XtraEditors.CheckEdit();
             this.portSpinEdit = new DevExpress.XtraEditors.SpinEdit();
-            this.smtpPortLable = new DevExpress.XtraEditors.LabelControl();
+            this.smtpPortLabel = new DevExpress.XtraEditors.LabelControl();
             this.smtpTextEdit = new DevExpress.XtraEditors.TextEdit();
             this.senderSmtpLabel = new DevExpress.XtraEditors.LabelControl();
             this.ticketWatcherGroupControl = new DevExpress.XtraEditors.GroupControl();
@@ -135,16 +135,16 @@ namespace Solvaria.OpenSource.TicketWatcher
             this.contactInformationGroupControl.Controls.Add(this.bodyLabel);
             this.contactInformationGroupControl.Controls.Add(this.bodyComboBoxEdit);
             this.contactInformationGroupControl.Controls.Add(this.passwordTextEdit);
-            this.contactInformationGroupControl.Controls.Add(this.labelControl2);
+            this.contactInformationGroupControl.Controls.Add(this.passwordLabel);
             this.contactInformationGroupControl.Controls.Add(this.subjectTextEdit);
             this.contactInformationGroupControl.Controls.Add(this.subjectLabel);
             this.contactInformationGroupControl.Controls.Add(this.senderTextEdit);
-            this.contactInformationGroupControl.Controls.Add(this.labelControl1);
+            this.contactInformationGroupControl.Controls.Add(this.senderEmailLabel);
             this.contactInformationGroupControl.Controls.Add(this.receiversTextEdit);
             this.contactInformationGroupControl.Controls.Add(this.receiversLabel);
             this.contactInformationGroupControl.Controls.Add(this.sslCheckEdit);
             this.contactInformationGroupControl.Controls.Add(this.portSpinEdit);
-            this.contactInformationGroupControl.Controls.Add(this.smtpPortLable);
+            this.contactInformationGroupControl.Controls.Add(this.smtpPortLabel);
             this.contactInformationGroupControl.Controls.Add(this.smtpTextEdit);
             this.contactInformationGroupControl.Controls.Add(this.senderSmtpLabel);
             this.contactInformationGroupControl.Dock = System.Windows.Forms.DockStyle.Top;
@@ -186,13 +186,13 @@ namespace Solvaria.OpenSource.TicketWatcher
             this.passwordTextEdit.Size = new System.Drawing.Size(167, 20);
             this.passwordTextEdit.TabIndex = 4;
             // 
-            // labelControl2
+            // passwordLabel
             // 
-            this.labelControl2.Location = new System.Drawing.Point(298, 54);
-            this.labelControl2.Name = "labelControl2";
-            this.labelControl2.Size = new System.Drawing.Size(50, 13);
-            this.labelControl2.TabIndex = 0;
-            this.labelControl2.Text = "Password:";
+            this.passwordLabel.Location = new System.Drawing.Point(298, 54);
+            this.passwordLabel.Name = "passwordLabel";
+            this.passwordLabel.Size = new System.Drawing.Size(50, 13);
+            this.passwordLabel.TabIndex = 0;
+            this.passwordLabel.Text = "Password:";
             // 
             // subjectTextEdit
             // 
@@ -218,13 +218,13 @@ namespace Solvaria.OpenSource.TicketWatcher
             this.senderTextEdit.Size = new System.Drawing.Size(214, 20);
             this.senderTextEdit.TabIndex = 3;
             // 
-            // labelControl1
+            // senderEmailLabel
             // 
-            this.labelControl1.Location = new System.Drawing.Point(5, 54);
-            this.labelControl1.Name = "labelControl1";
-            this.labelControl1.Size = new System.Drawing.Size(65, 13);
-            this.labelControl1.TabIndex = 0;
-            this.labelControl1.Text = "Sender Email:";
+            this.senderEmailLabel.Location = new System.Drawing.Point(5, 54);
+            this.senderEmailLabel.Name = "senderEmailLabel";
+            this.senderEmailLabel.Size = new System.Drawing.Size(65, 13);
+            this.senderEmailLabel.TabIndex = 0;
+            this.senderEmailLabel.Text = "Sender Email:";
             // 
             // receiversTextEdit
             // 
@@ -282,13 +282,13 @@ namespace Solvaria.OpenSource.TicketWatcher
             this.portSpinEdit.Size = new System.Drawing.Size(50, 20);
             this.portSpinEdit.TabIndex = 1;
             // 
-            // smtpPortLable
+            // smtpPortLabel
             // 
-            this.smtpPortLable.Location = new System.Drawing.Point(234, 28);
-            this.smtpPortLable.Name = "smtpPortLable";
-            this.smtpPortLable.Size = new System.Drawing.Size(24, 13);
-            this.smtpPortLable.TabIndex = 0;
-            this.smtpPortLable.Text = "Port:";
+            this.smtpPortLabel.Location = new System.Drawing.Point(234, 28);
+            this.smtpPortLabel.Name = "smtpPortLabel";
+            this.smtpPortLabel.Size = new System.Drawing.Size(24, 13);
+            this.smtpPortLabel.TabIndex = 0;
+            this.smtpPortLabel.Text = "Port:";
             // 
             // smtpTextEdit
             // 
