@@ -143,7 +143,7 @@ namespace Solvaria.OpenSource.TicketWatcher
 
             TimeSpan timeSpan = DateTime.Now - _startDateTime;
             // Truncates to whole minutes, so 59 seconds shows 0 and 119 seconds shows 1.
-            timeUsed = (int)TimeSpan.FromTicks(timeSpan.Ticks).TotalMinutes;
+            timeUsed = (int)timeSpan.TotalMinutes;
             // Only values above 1 get the plural, so 0 shows "Minute".
             statusGroupControl.Text = string.Format("Status (Time Used: {0} {1})", timeUsed.ToString(), timeUsed > 1 ? "Minutes" : "Minute");
         }
@@ -194,8 +194,6 @@ namespace Solvaria.OpenSource.TicketWatcher
                 statusListBox.Items.Insert(0, "Page content CONTAINS keyword.");
                 PlayBeep();
 
-                string result = e.Result.Trim();
-
                 try
                 {
                     string[] receivers = receiversTextEdit.Text.Split(_semicolon.ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
@@ -220,7 +218,7 @@ namespace Solvaria.OpenSource.TicketWatcher
                     else if (bodyComboBoxEdit.SelectedIndex == 1)
                     {
                         // The trimmed page is sent as HTML so the recipient sees it rendered.
-                        message.Body = result;
+                        message.Body = e.Result.Trim();
                         message.IsBodyHtml = true;
                     }
 
