@@ -155,12 +155,12 @@ namespace Solvaria.OpenSource.TicketWatcher
 
         private void webClient_DownloadStringCompleted(object sender, DownloadStringCompletedEventArgs e)
         {
-            bool isException = false;
+            bool noKeywordFound = false;
 
             if(e.Error != null)
             {
                 statusListBox.Items.Insert(0, "Page content download failed: " + e.Error.Message);
-                isException = true;
+                noKeywordFound = true;
             }
             else
             {
@@ -184,12 +184,12 @@ namespace Solvaria.OpenSource.TicketWatcher
                     }
                 }
 
-                // isException here means "no keyword found", not only a download error, so both
-                // failure and a miss take the restart branch below.
-                isException = !isContains;
+                // A failed download counts as no keyword found too, so both take the restart
+                // branch below.
+                noKeywordFound = !isContains;
             }
 
-            if (!isException)
+            if (!noKeywordFound)
             {
                 statusListBox.Items.Insert(0, "Page content CONTAINS keyword.");
                 PlayBeep();
